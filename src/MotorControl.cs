@@ -1642,6 +1642,123 @@ namespace ScannerInterface
 		private void Picture1_Click()
 		{
 		}
+		private void Form_Initialize_Renamed()
+		{
+			CharStart = "#";
+			CharReturn = Constants.vbCr;
+			CharLedON = "H";
+			CharLedOFF = "L";
+		}
+		private void MotorControl_Load(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			for (int Porta = 1; Porta <= 8; Porta++) {
+				Combo1.Items.Add(Porta.ToString());
+			}
+			Combo3.Items.AddRange(new object[] {"2400", "4800", "9600", "19200"});
+			Combo1.SelectedIndex = 0;
+			Combo3.SelectedIndex = 2;
+		}
+		private void Command1_Click(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			if (ProcessON) {
+				MSComm1.PortOpen = false;
+				ProcessON = false;
+				Command1.Text = "START";
+			} else {
+				try {
+					MSComm1.CommPort = short.Parse(Combo1.Text);
+					MSComm1.Settings = Combo3.Text + ",N,8,1";
+					MSComm1.PortOpen = true;
+				} catch (Exception ex) {
+					StatusBar1.Items[0].Text = ex.Message;
+					return;
+				}
+				NumPorta = Combo1.Text;
+				ProcessON = true;
+				Command1.Text = "STOP";
+				StatusBar1.Items[0].Text = "COM" + NumPorta;
+			}
+		}
+		//Sends the frame that turns the LED at Position on or off, and shows it lit or unlit.
+		private bool SetLed(CButton Led, bool LedON, string Position)
+		{
+			CharLedPosition = Position;
+			MSComm1.Output = CharStart + (LedON ? CharLedON : CharLedOFF) + CharLedPosition + "00" + CharReturn;
+			if (LedON) {
+				Led.FillType = CButton.eFillType.Solid;
+				Led.ColorFillSolid = Color.Lime;
+			} else {
+				Led.FillType = CButton.eFillType.GradientLinear;
+			}
+			return LedON;
+		}
+		private void CButton1_Click(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			if (ProcessON) {
+				Led1ON = SetLed(CButton1, !Led1ON, "0");
+			}
+		}
+		private void CButton2_Click(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			if (ProcessON) {
+				Led2ON = SetLed(CButton2, !Led2ON, "1");
+			}
+		}
+		private void CButton3_Click(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			if (ProcessON) {
+				Led3ON = SetLed(CButton3, !Led3ON, "2");
+			}
+		}
+		private void CButton4_Click(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			if (ProcessON) {
+				Led4ON = SetLed(CButton4, !Led4ON, "3");
+			}
+		}
+		private void CButton5_Click(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			if (ProcessON) {
+				Led5ON = SetLed(CButton5, !Led5ON, "4");
+			}
+		}
+		private void CButton6_Click(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			if (ProcessON) {
+				Led6ON = SetLed(CButton6, !Led6ON, "5");
+			}
+		}
+		private void CButton7_Click(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			if (ProcessON) {
+				Led7ON = SetLed(CButton7, !Led7ON, "6");
+			}
+		}
+		private void CButton8_Click(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			if (ProcessON) {
+				Led8ON = SetLed(CButton8, !Led8ON, "7");
+			}
+		}
+		private void Command3_Click(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			if (ProcessON) {
+				Led1ON = SetLed(CButton1, false, "0");
+				Led2ON = SetLed(CButton2, false, "1");
+				Led3ON = SetLed(CButton3, false, "2");
+				Led4ON = SetLed(CButton4, false, "3");
+				Led5ON = SetLed(CButton5, false, "4");
+				Led6ON = SetLed(CButton6, false, "5");
+				Led7ON = SetLed(CButton7, false, "6");
+				Led8ON = SetLed(CButton8, false, "7");
+			}
+		}
+		private void Command5_Click(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			if (ProcessON) {
+				MSComm1.Output = Text1.Text;
+			}
+		}
 		private void Slider1_Change(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			short Index = Slider1.GetIndex((AxMSComctlLib.AxSlider) eventSender);
