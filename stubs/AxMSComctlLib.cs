@@ -10,6 +10,11 @@ namespace AxMSComctlLib
 	{
 		public event EventHandler Change;
 
+		public AxSlider()
+		{
+			ValueChanged += (sender, e) => Change?.Invoke(this, e);
+		}
+
 		public AxHost.State OcxState { get; set; }
 
 		public int Min
@@ -22,12 +27,6 @@ namespace AxMSComctlLib
 		{
 			get { return Maximum; }
 			set { Maximum = value; }
-		}
-
-		protected override void OnValueChanged(EventArgs e)
-		{
-			base.OnValueChanged(e);
-			Change?.Invoke(this, e);
 		}
 	}
 }
