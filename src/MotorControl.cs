@@ -1284,6 +1284,9 @@ namespace ScannerInterface
 			this.Slider2.OcxState = (System.Windows.Forms.AxHost.State)(resources.GetObject("Slider2.OcxState"));
 			this.Slider2.Size = new System.Drawing.Size(321, 25);
 			this.Slider2.TabIndex = 32;
+			this.Slider2.Min = 1;
+			this.Slider2.Max = 255;
+			this.Slider1.SetIndex(this.Slider2, (short)0);
 			//
 			//Text1
 			//
@@ -1418,6 +1421,9 @@ namespace ScannerInterface
 			this.Slider3.OcxState = (System.Windows.Forms.AxHost.State)(resources.GetObject("Slider3.OcxState"));
 			this.Slider3.Size = new System.Drawing.Size(321, 25);
 			this.Slider3.TabIndex = 33;
+			this.Slider3.Min = 1;
+			this.Slider3.Max = 255;
+			this.Slider1.SetIndex(this.Slider3, (short)1);
 			//
 			//Label29
 			//
@@ -1817,6 +1823,7 @@ namespace ScannerInterface
 					CharIndex = "A";
 					CharPosition = Strings.Chr(CharNum).ToString();
 					string StringCommand = CharStart + CharIndex + CharPosition + "00" + CharReturn;
+					MSComm1.Output = StringCommand;
 					StatusBar1.Items[1].Text = CharIndex;
 					StatusBar1.Items[2].Text = CharPosition;
 					StatusBar1.Items[3].Text = StringCommand;
@@ -1826,6 +1833,7 @@ namespace ScannerInterface
 					CharIndex = "B";
 					CharPosition = Strings.Chr(CharNum).ToString();
 					string StringCommand = CharStart + CharIndex + CharPosition + "00" + CharReturn;
+					MSComm1.Output = StringCommand;
 					StatusBar1.Items[1].Text = CharIndex;
 					StatusBar1.Items[2].Text = CharPosition;
 					StatusBar1.Items[3].Text = StringCommand;
@@ -1835,6 +1843,7 @@ namespace ScannerInterface
 					CharIndex = "C";
 					CharPosition = Strings.Chr(CharNum).ToString();
 					string StringCommand = CharStart + CharIndex + CharPosition + "00" + CharReturn;
+					MSComm1.Output = StringCommand;
 					StatusBar1.Items[1].Text = CharIndex;
 					StatusBar1.Items[2].Text = CharPosition;
 					StatusBar1.Items[3].Text = StringCommand;

@@ -112,5 +112,29 @@ namespace ScannerInterface.Tests
 			Assert.Equal("", board.Received());
 			Assert.False(form.Led1ON);
 		}
+
+		[Fact]
+		public void SlidersSendTheMotorFrames()
+		{
+			Start();
+			form.Slider2.Value = 65;
+			Assert.Equal("#AA00\r", board.WaitFor("#AA00\r"));
+			Assert.Equal("A", form._StatusBar1_Panel2.Text);
+			Assert.Equal("A", form._StatusBar1_Panel3.Text);
+			Assert.Equal("#AA00\r", form._StatusBar1_Panel4.Text);
+			form.Slider3.Value = 66;
+			Assert.Equal("#AA00\r#BB00\r", board.WaitFor("#BB00\r"));
+		}
+
+		[Fact]
+		public void StoppedSlidersSendNothing()
+		{
+			Start();
+			form.Command1.PerformClick();
+			form.Slider2.Value = 65;
+			Board.Pump(() => false, 500);
+			Assert.Equal("", board.Received());
+			Assert.Equal("", form._StatusBar1_Panel2.Text);
+		}
 	}
 }
