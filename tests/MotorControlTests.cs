@@ -56,7 +56,7 @@ namespace ScannerInterface.Tests
 		[Fact]
 		public void StartWithNoBoardShowsWhyAndStaysStopped()
 		{
-			form.Combo1.Text = "1" + Board.FreeNumber();
+			form.Combo1.Text = Board.FreeNumber();
 			form.Command1.PerformClick();
 			Assert.False(form.ProcessON);
 			Assert.Equal("START", form.Command1.Text);
