@@ -1,6 +1,7 @@
 // Stand-in for the MSComm ActiveX serial control (there is no COM here): a Control not visible
 // at run time that hands its port on to System.IO.Ports.SerialPort, named "COM" + CommPort and
-// set up from Settings ("baud,parity,data,stop", e.g. "9600,N,8,1").
+// set up from Settings ("baud,parity,data,stop", e.g. "9600,N,8,1"). Like the ActiveX control,
+// it writes each character as one byte (code page 1252, the one Strings.Chr maps 128-255 through).
 namespace AxMSCommLib
 {
 	using System.ComponentModel;
@@ -10,7 +11,7 @@ namespace AxMSCommLib
 
 	public class AxMSComm : Control, ISupportInitialize
 	{
-		private readonly SerialPort port = new SerialPort { Encoding = Encoding.Default };
+		private readonly SerialPort port = new SerialPort { Encoding = Encoding.GetEncoding(1252) };
 
 		public AxMSComm()
 		{

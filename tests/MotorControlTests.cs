@@ -122,8 +122,8 @@ namespace ScannerInterface.Tests
 			Assert.Equal("A", form._StatusBar1_Panel2.Text);
 			Assert.Equal("A", form._StatusBar1_Panel3.Text);
 			Assert.Equal("#AA00\r", form._StatusBar1_Panel4.Text);
-			form.Slider3.Value = 66;
-			Assert.Equal("#AA00\r#BB00\r", board.WaitFor("#BB00\r"));
+			form.Slider3.Value = 200;
+			Assert.Equal("#AA00\r#B\u00C800\r", board.WaitFor("#B\u00C800\r"));
 		}
 
 		[Fact]
