@@ -1,17 +1,19 @@
 // Stand-in for the MSComm ActiveX serial control (there is no COM here): a Control not visible
 // at run time that hands its port on to System.IO.Ports.SerialPort, named "COM" + CommPort and
 // set up from Settings ("baud,parity,data,stop", e.g. "9600,N,8,1"). Like the ActiveX control,
-// it writes each character as one byte (code page 1252, the one Strings.Chr maps 128-255 through).
+// it writes each character as one byte, in the ANSI code page of the current culture when the port
+// opens (the one Strings.Chr maps 128-255 through).
 namespace AxMSCommLib
 {
 	using System.ComponentModel;
+	using System.Globalization;
 	using System.IO.Ports;
 	using System.Text;
 	using System.Windows.Forms;
 
 	public class AxMSComm : Control, ISupportInitialize
 	{
-		private readonly SerialPort port = new SerialPort { Encoding = Encoding.GetEncoding(1252) };
+		private readonly SerialPort port = new SerialPort();
 
 		public AxMSComm()
 		{
@@ -37,6 +39,7 @@ namespace AxMSCommLib
 				port.Parity = (Parity)"NOEMS".IndexOf(parts[1]);
 				port.DataBits = int.Parse(parts[2]);
 				port.StopBits = parts[3] == "1.5" ? StopBits.OnePointFive : (StopBits)int.Parse(parts[3]);
+				port.Encoding = Encoding.GetEncoding(CultureInfo.CurrentCulture.TextInfo.ANSICodePage);
 				port.Open();
 			}
 		}

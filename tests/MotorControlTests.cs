@@ -2,6 +2,7 @@ namespace ScannerInterface.Tests
 {
 	using System;
 	using System.Drawing;
+	using System.Globalization;
 	using System.Linq;
 	using CButtonLib;
 	using Xunit;
@@ -116,14 +117,21 @@ namespace ScannerInterface.Tests
 		[Fact]
 		public void SlidersSendTheMotorFrames()
 		{
-			Start();
-			form.Slider2.Value = 65;
-			Assert.Equal("#AA00\r", board.WaitFor("#AA00\r"));
-			Assert.Equal("A", form._StatusBar1_Panel2.Text);
-			Assert.Equal("A", form._StatusBar1_Panel3.Text);
-			Assert.Equal("#AA00\r", form._StatusBar1_Panel4.Text);
-			form.Slider3.Value = 200;
-			Assert.Equal("#AA00\r#B\u00C800\r", board.WaitFor("#B\u00C800\r"));
+			//In a culture whose code page is not 1252 too, an angle above 127 goes out as one byte.
+			CultureInfo culture = CultureInfo.CurrentCulture;
+			CultureInfo.CurrentCulture = new CultureInfo("ru-RU");
+			try {
+				Start();
+				form.Slider2.Value = 65;
+				Assert.Equal("#AA00\r", board.WaitFor("#AA00\r"));
+				Assert.Equal("A", form._StatusBar1_Panel2.Text);
+				Assert.Equal("A", form._StatusBar1_Panel3.Text);
+				Assert.Equal("#AA00\r", form._StatusBar1_Panel4.Text);
+				form.Slider3.Value = 200;
+				Assert.Equal("#AA00\r#B\u00C800\r", board.WaitFor("#B\u00C800\r"));
+			} finally {
+				CultureInfo.CurrentCulture = culture;
+			}
 		}
 
 		[Fact]
