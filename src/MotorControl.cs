@@ -1286,7 +1286,7 @@ namespace ScannerInterface
 			this.Slider2.TabIndex = 32;
 			this.Slider2.Min = 1;
 			this.Slider2.Max = 255;
-			this.Slider1.SetIndex(this.Slider2, (short)0);
+			this.Slider1.SetIndex(this.Slider2, 0);
 			//
 			//Text1
 			//
@@ -1423,7 +1423,7 @@ namespace ScannerInterface
 			this.Slider3.TabIndex = 33;
 			this.Slider3.Min = 1;
 			this.Slider3.Max = 255;
-			this.Slider1.SetIndex(this.Slider3, (short)1);
+			this.Slider1.SetIndex(this.Slider3, 1);
 			//
 			//Label29
 			//
@@ -1549,7 +1549,7 @@ namespace ScannerInterface
 			//
 			//PictureBox1
 			//
-			this.PictureBox1.Image = (System.Drawing.Image)(My.Resources.Resources.Micro_GT_876);
+			this.PictureBox1.Image = My.Resources.Resources.Micro_GT_876;
 			this.PictureBox1.Location = new System.Drawing.Point(34, 118);
 			this.PictureBox1.Name = "PictureBox1";
 			this.PictureBox1.Size = new System.Drawing.Size(521, 339);
