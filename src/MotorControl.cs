@@ -1822,7 +1822,7 @@ namespace ScannerInterface
 					int CharNum = Slider1[0].Value;
 					CharIndex = "A";
 					CharPosition = Strings.Chr(CharNum).ToString();
-					string StringCommand = CharStart + CharIndex + CharPosition + "00" + CharReturn;
+					StringCommand = CharStart + CharIndex + CharPosition + "00" + CharReturn;
 					MSComm1.Output = StringCommand;
 					StatusBar1.Items[1].Text = CharIndex;
 					StatusBar1.Items[2].Text = CharPosition;
@@ -1832,7 +1832,7 @@ namespace ScannerInterface
 					int CharNum = Slider1[1].Value;
 					CharIndex = "B";
 					CharPosition = Strings.Chr(CharNum).ToString();
-					string StringCommand = CharStart + CharIndex + CharPosition + "00" + CharReturn;
+					StringCommand = CharStart + CharIndex + CharPosition + "00" + CharReturn;
 					MSComm1.Output = StringCommand;
 					StatusBar1.Items[1].Text = CharIndex;
 					StatusBar1.Items[2].Text = CharPosition;
@@ -1842,7 +1842,7 @@ namespace ScannerInterface
 					int CharNum = Slider1[2].Value;
 					CharIndex = "C";
 					CharPosition = Strings.Chr(CharNum).ToString();
-					string StringCommand = CharStart + CharIndex + CharPosition + "00" + CharReturn;
+					StringCommand = CharStart + CharIndex + CharPosition + "00" + CharReturn;
 					MSComm1.Output = StringCommand;
 					StatusBar1.Items[1].Text = CharIndex;
 					StatusBar1.Items[2].Text = CharPosition;
